@@ -32,7 +32,7 @@ public static class Program
         }
     }
 
-    public static List<MethodInfo> PreservedStubs()
+    private static List<MethodInfo> PreservedStubs()
     {
         return typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static)
             .Where(method => method.IsDefined(typeof(PreserveAttribute), false))
