@@ -31,15 +31,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // invoker is only ever created by reflection at runtime, there is no code to run
             // unless some compiled method mentions the instantiation like this. The constructor
             // gets null because only the type has to be referenced here.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling Invoke with the typed arguments keeps that method of the instantiation
             // compiled as well. Referencing the type alone does not guarantee its methods are
             // generated.
-            mi.Invoke(null, arg, arg2);
+            invoker.Invoke(null, arg, arg2);
             // This call binds to a different Invoke overload than the line above, so both entry
             // points are generated for the same instantiation. Remove either call and that
             // overload may be missing from an ahead-of-time build.
-            mi.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,9 +56,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The generic arguments must match what is built at runtime exactly. Swapping
             // UnityEngine.Object for a derived type here would name a different instantiation and
             // leave this one without generated code.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -75,11 +75,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion takes one argument, so the invoker has one parameter type before the
             // bool result. That is a different closed type from the two-argument comparison
             // invoker and needs its own reference.
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
             // As in the comparison stubs, both Invoke overloads are called so each is compiled for
             // this one-argument instantiation.
-            mi.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -154,9 +154,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -208,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -244,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -265,9 +265,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -329,9 +329,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -340,9 +340,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -429,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg == arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -668,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg = null;
             UnityEngine.Object arg2 = null;
             bool result = (arg != arg2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg, arg2);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -678,9 +678,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg = null;
             bool result = (bool)arg;
-            StaticFunctionInvoker<UnityEngine.Object, bool> mi = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            mi.Invoke(null, arg);
-            mi.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
     }
 }
