@@ -8,7 +8,7 @@ using Xunit;
 
 public class StubGroupTests
 {
-    // One row per job: the operator's stubs are all there, preserved, runnable, and their bodies
+    // One row per operator: its stubs are all there, preserved, runnable, and their bodies
     // keep that operator and the invoker instantiation that matches its signature.
     [Theory]
     [InlineData("op_Equality", 133, typeof(StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>))]
